@@ -1,0 +1,65 @@
+namespace NetApi
+{
+    /// <summary>
+    /// Stock platforms lie from 10000 up to PLATFORM_MAX_STOCK 19999, and futures platforms from
+    /// 20000 up to PLATFORM_MAX_FUTURE 29999. Within a pair, the second value is the first plus
+    /// 1000, for example 10001 and 11001. PLATFORM_ZGSP_FUTURE is listed after the futures bound
+    /// but still falls below it, so range checks classify it as a futures platform.
+    /// </summary>
+    public enum EXTPlatForm : int
+    {
+        PLATFORM_ZTSP = 10001,
+        PLATFORM_ZTMN = 11001,
+        PLATFORM_ZJSP = 10002,
+        PLATFORM_CJSP = 10004,
+        PLATFORM_DFSP = 10003,
+        PLATFORM_DFMN = 11003,
+        PLATFORM_ZXSP = 10005,
+        PLATFORM_ZXMN = 11005,
+        PLATFORM_QLSP = 10006,
+        PLATFORM_QLMN = 11006,
+        PLATFORM_HUATAISP = 10007,
+        PLATFORM_HUATAIMN = 11007,
+        PLATFORM_GXSP = 10008,
+        PLATFORM_GXMN = 11008,
+        PLATFORM_XTGPMN = 11009,
+        PLATFORM_SWSP = 10010,
+        PLATFORM_SWMN = 11010,
+        PLATFORM_GTSP = 10011,
+        PLATFORM_UFXSP = 10012,
+        PLATFORM_UFXMN = 11012,
+        PLATFORM_GZSP = 10013,
+        PLATFORM_GZMN = 11013,
+        PLATFORM_GDSP = 10014,
+        PLATFORM_GDMN = 11014,
+        PLATFORM_SXSP = 10015,
+        PLATFORM_SXMN = 11015,
+        PLATFORM_HAITONGSP = 10016,
+        PLATFORM_HAITONGMN = 11016,
+        PLATFORM_HAITONGSPXSP = 10017,
+        PLATFORM_HAITONGSPXMN = 11017,
+        PLATFORM_YHSP = 10018,
+        PLATFORM_YHMN = 11018,
+        PLATFORM_YHDDSP = 10019,
+        PLATFORM_YHDDMN = 11019,
+        PLATFORM_O32DB = 10020,
+        PLATFORM_O32DBMN = 11020,
+        PLATFORM_XINGYESP = 10021,
+        PLATFORM_XINGYEMN = 11021,
+        PLATFORM_GUANGFASP = 10022,
+        PLATFORM_GUANGFAMN = 11022,
+        PLATFORM_DONGXINGSP = 10023,
+        PLATFORM_DONGXINGMN = 11023,
+        PLATFORM_XTGJHQ = 10000,
+        PLATFORM_MAX_STOCK = 19999,
+        PLATFORM_CTPSP = 20001,
+        PLATFORM_CTPMN = 21001,
+        PLATFORM_HHSP = 20002,
+        PLATFORM_HHMN = 21002,
+        PLATFORM_KSSP = 20010,
+        PLATFORM_KSMN = 21010,
+        PLATFORM_XTXHMN = 21009,
+        PLATFORM_MAX_FUTURE = 29999,
+        PLATFORM_ZGSP_FUTURE = 21111,
+    }
+}
