@@ -210,7 +210,7 @@ namespace NetApi
 		/// <summary>
 		/// 增加组合开平仓套利新字段LEG1、LEG2开平仓标志
 		/// </summary>
-		public EOffsetFlagType m_eOffsetFlag;
+		public EOffset_Flag_Type m_eOffsetFlag;
 		/// <summary>
 		/// 投机套保标志
 		/// </summary>
@@ -370,7 +370,7 @@ namespace NetApi
 		/// <summary>
 		/// 委托方向
 		/// </summary>
-		public EOffsetFlagType m_nOffsetFlag;
+		public EOffset_Flag_Type m_nOffsetFlag;
 	}
 
 	/// <summary>
@@ -834,7 +834,7 @@ namespace NetApi
 		public double m_dAmount;                      // 成交金额
 		public Int32 m_nOrderID;                      // 委托安全ID
 		public EEntrustBS m_nDirection;                   // 买卖方向
-		public EOffsetFlagType m_nOffsetFlag;                 // 开平标志
+		public EOffset_Flag_Type m_nOffsetFlag;                 // 开平标志
 		public EHedgeFlagType m_nHedgeFlag;                   // 投机套保标志
 		public EBrokerPriceType m_nOrderPriceType;            // 委托报单价格类型
 		public EEntrustTypes m_eEntrustType;                  // 委托业务类型

@@ -1,0 +1,10 @@
+namespace NetApi
+{
+    /// <summary>
+    /// 自成交限制
+    /// </summary>
+    public enum EStopTradeForOwnHiLow : int
+    {
+        STOPTRADE_NONE = 0,
+    }
+}
