@@ -81,6 +81,7 @@ namespace NetApi
 			m_nBizDate						=		0;
 			m_nBizTime						=		0;
 			m_strExchangeID					=		"";
+			m_strExchangeName				=		"";
 			m_strInstrumentID				=		"";
 			m_strInstrumentName				=		"";
 			m_strEntrustBS					=		"";

@@ -19,5 +19,17 @@ namespace NetApi.Tests
             Assert.True(error.isSuccess());
             Assert.False(error.op_LogicalNot());
         }
+
+        [Fact]
+        public void OnlyZeroIsSuccess()
+        {
+            var negative = new XtError(-1);
+            Assert.False(negative.isSuccess());
+            Assert.True(negative.op_LogicalNot());
+
+            var fresh = new XtError();
+            Assert.True(fresh.isSuccess());
+            Assert.Null(fresh.errorMsg());
+        }
     }
 }
