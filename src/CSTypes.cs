@@ -246,11 +246,10 @@ namespace NetApi
         {
             // Text fields start empty rather than null, so they can be read without null checks
             // until a caller assigns null.
-            string s = "";
-            m_strAccountID = s;
-            m_strAccountKey = s;
-            m_strExchangeID = s;
-            m_strInstrumentID = s;
+            m_strAccountID = "";
+            m_strAccountKey = "";
+            m_strExchangeID = "";
+            m_strInstrumentID = "";
             m_dPurchaseAmount = 0;
             m_dTechPurchaseAmount = 0;
         }
@@ -299,16 +298,13 @@ namespace NetApi
 
         public CStkUnClosedCompacts()
         {
-            // One empty string serves every text field; strings are immutable, so later
-            // assignments never affect each other.
-            string s = "";
-            m_strAccountID = s;
-            m_strAccountKey = s;
-            m_strExchangeID = s;
-            m_strInstrumentID = s;
-            m_strCompactId = s;
-            m_strEntrustNo = s;
-            m_strPositionStr = s;
+            m_strAccountID = "";
+            m_strAccountKey = "";
+            m_strExchangeID = "";
+            m_strInstrumentID = "";
+            m_strCompactId = "";
+            m_strEntrustNo = "";
+            m_strPositionStr = "";
             // The default is the "all" compact type, not a specific one, so an unfilled record
             // does not look like a particular contract kind.
             m_eCompactType = EXTCompactType.COMPACT_TYPE_ALL;                 // 合约类型

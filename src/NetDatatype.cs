@@ -1251,10 +1251,9 @@ namespace NetApi
 			// All string fields start as empty strings and not null, so code reading a fresh
 			// request can compare or concatenate them without null checks; the account ID still
 			// has to be filled in.
-			string sEmpty = "";
-			m_strAccountID = sEmpty;
-			m_strMarket = sEmpty;
-			m_strInstrument = sEmpty;
+			m_strAccountID = "";
+			m_strMarket = "";
+			m_strInstrument = "";
 			// Double.MaxValue is the "price not set" marker, so a request sent without an explicit
 			// price carries this sentinel and not zero, which would be a real price.
 			m_dPrice = Double.MaxValue;
@@ -1271,7 +1270,7 @@ namespace NetApi
 			m_eHedgeFlag = EHedgeFlagType.HEDGE_FLAG_SPECULATION;
 			m_eTimeCondition = ETimeCondition.TIME_CONDITION_GFD;
 			m_eVolumeCondition = EVolumeCondition.VOLUME_CONDITION_ANY;
-			m_strSecondInstrument = sEmpty;
+			m_strSecondInstrument = "";
 			m_dSecondPrice = 0;
 
 			// Both combination legs default to the same side flag; for a two-leg combination order
@@ -1279,8 +1278,8 @@ namespace NetApi
 			m_eFirstSideFlag = ESideFlag.SIDE_FLAG_RIGHT;
 			m_eSecondSideFlag = ESideFlag.SIDE_FLAG_RIGHT;
 
-			m_strCombID = sEmpty;
-			m_strRemark = sEmpty;
+			m_strCombID = "";
+			m_strRemark = "";
 			// With OTT_NONE the order is not trigger-based, and the trigger price and minimum
 			// acceptable price below stay at zero, which the field comments treat as inactive.
 			m_eTriggerType = EOpTriggerType.OTT_NONE;
@@ -1428,10 +1427,9 @@ namespace NetApi
 
 		public CAlgorithmOrder()
 		{
-			string sEmpty = "";
-			m_strAccountID = sEmpty;
-			m_strMarket = sEmpty;
-			m_strInstrument = sEmpty;
+			m_strAccountID = "";
+			m_strMarket = "";
+			m_strInstrument = "";
 			// As in COrdinaryOrder, Double.MaxValue means the price is unset and the volume below
 			// uses Int32.MaxValue the same way.
 			m_dPrice = Double.MaxValue;
@@ -1461,7 +1459,7 @@ namespace NetApi
 			m_eHedgeFlag = EHedgeFlagType.HEDGE_FLAG_SPECULATION;
 			m_eTimeCondition = ETimeCondition.TIME_CONDITION_GFD;
 			m_eVolumeCondition = EVolumeCondition.VOLUME_CONDITION_ANY;
-			m_strRemark = sEmpty;
+			m_strRemark = "";
 			m_eTriggerType = EOpTriggerType.OTT_NONE;
 			m_dTriggerPrice = 0;
 			m_dSuperPrice = 0;
@@ -1612,9 +1610,7 @@ namespace NetApi
 		public double m_dSuperPrice;
 		public COrdinaryGroupOrder()
 		{
-			string sEmpty = "";
-
-			m_strAccountID = sEmpty;
+			m_strAccountID = "";
 			m_dSuperPriceRate = 0;
 			m_ePriceType = EPriceType.PRTP_INVALID;
 			m_eHedgeFlag = EHedgeFlagType.HEDGE_FLAG_SPECULATION;
@@ -1637,7 +1633,7 @@ namespace NetApi
 			// Zero legs by default; a caller filling the arrays must also raise this count or the
 			// legs are not counted.
 			m_nOrderNum = 0;
-			m_strRemark = sEmpty;
+			m_strRemark = "";
 			m_dSuperPrice = 0.0;
 		}
 		#region IDisposable 成员
@@ -1934,11 +1930,9 @@ namespace NetApi
 
 		public CReferenceRate()
 		{
-			string sEmpty = "";
-
-			m_strAccountID = sEmpty;
-			m_strExchangeID = sEmpty;
-			m_strExchangeName = sEmpty;
+			m_strAccountID = "";
+			m_strExchangeID = "";
+			m_strExchangeName = "";
 			// The currency defaults to RMB and every rate starts at 0, so a zero rate here means
 			// not yet filled, not a real quote.
 			m_eMoneyType = EMoneyType.MONEY_TYPE_RMB;
