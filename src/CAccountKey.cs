@@ -16,9 +16,9 @@ namespace NetApi {
 			{
 				// A fresh key points at the stock broker type with fixed platform and account type
 				// numbers. Set all three for other account kinds.
-				m_nPlatformID	=		10001;
+				m_nPlatformID	=		(Int32)EXTPlatForm.PLATFORM_ZTSP;
 				m_eBrokerType	=		EXTBrokerType.AT_STOCK;
-				m_nAccountType	=		49;
+				m_nAccountType	=		(Int32)EAccountType.STOCK_ACCOUNT_TYPE_FUND_CODE;
 				m_strAccountID	=		"";
 				m_strSubAccount	=		"";
 				m_strAccountKey	=		"";

@@ -1847,9 +1847,9 @@ namespace NetApi
 
 		public CSubscribData()
 		{
-			// 10001 is the default platform ID; callers subscribing on another platform must
-			// overwrite it.
-			m_nPlatformID = 10001;
+			// PLATFORM_ZTSP (10001) is the default platform ID; callers subscribing on another
+			// platform must overwrite it.
+			m_nPlatformID = (Int32)EXTPlatForm.PLATFORM_ZTSP;
 			m_strExchangeID = "";
 			m_strInstrumentID = "";
 			// The offer status defaults to XT_OFFER_STATUS_SP and is kept as given.
